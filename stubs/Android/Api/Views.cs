@@ -1,5 +1,6 @@
-// Stand-in for the Android runtime: Android.Views (View, ViewGroup) as the bindings derive from
-// them, with the members a host app uses; each reaches its Java-side object directly.
+// Stand-in for the Android runtime: Android.Views (View, ViewGroup, MotionEvent, GestureDetector's
+// double-tap listener) as the bindings use them, with the members a host app uses; each reaches
+// its Java-side object directly.
 using System;
 using Android.Content;
 using Android.Runtime;
@@ -26,6 +27,8 @@ namespace Android.Views {
 		public void Layout (int l, int t, int r, int b) => JavaView.layout (l, t, r, b);
 
 		public bool PerformClick () => JavaView.performClick ();
+
+		public bool DispatchTouchEvent (MotionEvent e) => JavaView.dispatchTouchEvent (Jvm.Get<android.view.MotionEvent> (e.Handle));
 	}
 
 	[Register ("android/view/ViewGroup", DoNotGenerateAcw = true)]
@@ -47,5 +50,64 @@ namespace Android.Views {
 		// Abstract in Android; the stand-in's ViewGroup places nothing itself.
 		[Register ("onLayout", "(ZIIII)V", "GetOnLayout_ZIIIIHandler")]
 		protected virtual void OnLayout (bool changed, int l, int t, int r, int b) { }
+	}
+
+	public enum MotionEventActions {
+		Down = 0,
+		Up = 1,
+		Move = 2,
+	}
+
+	[Flags]
+	public enum MetaKeyStates {
+		None = 0,
+	}
+
+	[Register ("android/view/MotionEvent", DoNotGenerateAcw = true)]
+	public sealed class MotionEvent : Java.Lang.Object {
+		MotionEvent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public static MotionEvent Obtain (long downTime, long eventTime, MotionEventActions action, float x, float y, MetaKeyStates metaState) =>
+			GetObject<MotionEvent> (Jvm.Ref (new android.view.MotionEvent (downTime, eventTime, (int) action, x, y)), JniHandleOwnership.TransferLocalRef);
+
+		public MotionEventActions Action => (MotionEventActions) Jvm.Get<android.view.MotionEvent> (Handle).getAction ();
+		public float GetX () => Jvm.Get<android.view.MotionEvent> (Handle).getX ();
+		public float GetY () => Jvm.Get<android.view.MotionEvent> (Handle).getY ();
+	}
+
+	[Register ("android/view/GestureDetector", DoNotGenerateAcw = true)]
+	public class GestureDetector : Java.Lang.Object {
+		protected GestureDetector (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		[Register ("android/view/GestureDetector$OnDoubleTapListener", "", "Android.Views.GestureDetector/IOnDoubleTapListenerInvoker")]
+		public interface IOnDoubleTapListener : IJavaObject {
+			[Register ("onDoubleTap", "(Landroid/view/MotionEvent;)Z", "GetOnDoubleTap_Landroid_view_MotionEvent_Handler:Android.Views.GestureDetector/IOnDoubleTapListenerInvoker, Mono.Android")]
+			bool OnDoubleTap (MotionEvent e);
+
+			[Register ("onDoubleTapEvent", "(Landroid/view/MotionEvent;)Z", "GetOnDoubleTapEvent_Landroid_view_MotionEvent_Handler:Android.Views.GestureDetector/IOnDoubleTapListenerInvoker, Mono.Android")]
+			bool OnDoubleTapEvent (MotionEvent e);
+
+			[Register ("onSingleTapConfirmed", "(Landroid/view/MotionEvent;)Z", "GetOnSingleTapConfirmed_Landroid_view_MotionEvent_Handler:Android.Views.GestureDetector/IOnDoubleTapListenerInvoker, Mono.Android")]
+			bool OnSingleTapConfirmed (MotionEvent e);
+		}
+
+		[Register ("android/view/GestureDetector$OnDoubleTapListener", DoNotGenerateAcw = true)]
+		internal class IOnDoubleTapListenerInvoker : Java.Lang.Object, IOnDoubleTapListener {
+			public IOnDoubleTapListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+			static Delegate Handler (Func<IOnDoubleTapListener, MotionEvent, bool> call) =>
+				JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) ((jnienv, native__this, native_e) =>
+					call (GetObject<IOnDoubleTapListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer), GetObject<MotionEvent> (native_e, JniHandleOwnership.DoNotTransfer))));
+
+			static Delegate GetOnDoubleTap_Landroid_view_MotionEvent_Handler () => Handler ((l, e) => l.OnDoubleTap (e));
+			static Delegate GetOnDoubleTapEvent_Landroid_view_MotionEvent_Handler () => Handler ((l, e) => l.OnDoubleTapEvent (e));
+			static Delegate GetOnSingleTapConfirmed_Landroid_view_MotionEvent_Handler () => Handler ((l, e) => l.OnSingleTapConfirmed (e));
+
+			bool Call (string name, MotionEvent e) => (bool) Jvm.Call (Jvm.Get (Handle), name, "(Landroid/view/MotionEvent;)Z", Jvm.Get (e.Handle));
+
+			public bool OnDoubleTap (MotionEvent e) => Call ("onDoubleTap", e);
+			public bool OnDoubleTapEvent (MotionEvent e) => Call ("onDoubleTapEvent", e);
+			public bool OnSingleTapConfirmed (MotionEvent e) => Call ("onSingleTapConfirmed", e);
+		}
 	}
 }

@@ -1,6 +1,7 @@
 // Stand-in for the Android runtime: Android.Widget.BaseAdapter, whose abstract members an app
-// overrides; their connectors let the Java side reach those overrides.
+// overrides (their connectors let the Java side reach those overrides), and ImageView.
 using System;
+using Android.Graphics.Drawables;
 using Android.Runtime;
 using Android.Views;
 
@@ -49,5 +50,15 @@ namespace Android.Widget {
 		public abstract View GetView (int position, View convertView, ViewGroup parent);
 
 		public void NotifyDataSetChanged () => Jvm.Get<android.widget.BaseAdapter> (Handle).notifyDataSetChanged ();
+	}
+
+	[Register ("android/widget/ImageView", DoNotGenerateAcw = true)]
+	public class ImageView : View {
+		protected ImageView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) { }
+
+		public Drawable Drawable => GetObject<Drawable> (Jvm.Ref (Jvm.Get<android.widget.ImageView> (Handle).getDrawable ()), JniHandleOwnership.DoNotTransfer);
+
+		public void SetImageDrawable (Drawable drawable) =>
+			Jvm.Get<android.widget.ImageView> (Handle).setImageDrawable (Jvm.Get<android.graphics.drawable.Drawable> (drawable?.Handle ?? IntPtr.Zero));
 	}
 }
