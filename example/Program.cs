@@ -1,19 +1,41 @@
 // A short host program: it plays the Android app on the stand-in runtime and uses both libraries.
 using System;
+using System.Collections.Generic;
 using Android.App;
 using Android.Graphics;
 using Android.Graphics.Drawables;
+using Android.Runtime;
 using Android.Views;
+using Android.Widget;
 using Com.Github.Chrisbanes.Photoview;
 using Com.Solsavan.Grid;
 using Com.Solsavan.Grid.Adapter;
 using Com.Solsavan.Grid.Model;
+using Com.Solsavan.Viewer.Data;
+using Com.Solsavan.Viewer.Factory;
+using Com.Solsavan.Viewer.Listener;
+using Com.Solsavan.Viewer.Widget;
 
 class NumberAdapter : BaseAutoGridAdapter {
 	public override int Count => 5;
 	public override Java.Lang.Object GetItem (int position) => null;
 	public override long GetItemId (int position) => position;
 	public override View GetView (int position, View convertView, ViewGroup parent) => new View (Application.Context);
+}
+
+class Url : Java.Lang.Object {
+	public readonly string Address;
+	public Url (string address) { Address = address; }
+}
+
+class ViewerListener : Java.Lang.Object, IImageLoader, IOnWatchStatusListener, IOnImageChangedListener {
+	public void DisplayImage (int position, Java.Lang.Object source, ImageView imageView) =>
+		Console.WriteLine ($"viewer: loader displays image {position} from {((Url) source).Address}");
+	public void OnWatchStart (int state, int position, ImageView imageView) => Console.WriteLine ($"viewer: watch start, state {state}, position {position}");
+	public void OnWatchEnd (int state) => Console.WriteLine ($"viewer: watch end, state {state}");
+	public void OnWatchReset (int state, ImageView imageView) => Console.WriteLine ($"viewer: watch reset, state {state}");
+	public void OnWatchDragging (ImageView imageView) => Console.WriteLine ("viewer: dragging");
+	public void OnImageSelected (int position, ImageView imageView) => Console.WriteLine ($"viewer: image {position} selected");
 }
 
 static class Program {
@@ -55,5 +77,29 @@ static class Program {
 		photo.OutsidePhotoTap += (sender, e) => Console.WriteLine ("photo: tap outside the photo");
 		Tap (photo, 0, 200, 200);
 		Tap (photo, 1000, 200, 50);
+	
+		// The image viewer, as a layout would give it: its Java class, its constructor, NewObject.
+		IntPtr viewerClass = JNIEnv.FindClass ("com/solsavan/viewer/widget/ImageViewer");
+		IntPtr viewerCtor = JNIEnv.GetMethodID (viewerClass, "<init>", "(Landroid/content/Context;)V");
+		IntPtr viewerHandle = JNIEnv.NewObject (viewerClass, viewerCtor, new JValue (Application.Context));
+		var viewerView = Java.Lang.Object.GetObject<View> (viewerHandle, JniHandleOwnership.TransferLocalRef);
+		var viewer = Java.Lang.Object.GetObject<IImageViewer> (viewerHandle, JniHandleOwnership.DoNotTransfer);
+		viewerView.Layout (0, 0, 1080, 1920);
+		var listener = new ViewerListener ();
+		viewer.SetImageData (new List<Java.Lang.Object> { new Url ("photos/0.jpg"), new Url ("photos/1.jpg"), new Url ("photos/2.jpg") });
+		viewer.SetViewData (new List<ViewData> { new ViewData (0, 0, 360, 360), new ViewData (360, 0, 360, 360), new ViewData (720, 0, 360, 360) });
+		viewer.SetImageLoader (listener);
+		viewer.SetOnWatchStatusListener (listener);
+		viewer.SetOnImageChangedListener (listener);
+		viewer.SetStartPosition (1);
+		viewer.Watch ();
+		viewerView.DispatchTouchEvent (MotionEvent.Obtain (2000, 2000, MotionEventActions.Down, 900, 960, MetaKeyStates.None));
+		viewerView.DispatchTouchEvent (MotionEvent.Obtain (2000, 2020, MotionEventActions.Move, 300, 960, MetaKeyStates.None));
+		viewerView.DispatchTouchEvent (MotionEvent.Obtain (2000, 2040, MotionEventActions.Up, 300, 960, MetaKeyStates.None));
+		Console.WriteLine ($"viewer: swiped to position {viewer.CurrentPosition}");
+		Console.WriteLine ("viewer: a tap (no click listener, so the viewer closes)");
+		Tap (viewerView, 3000, 540, 960);
+		Console.WriteLine ("viewer: close");
+		viewer.Close ();
 	}
 }
