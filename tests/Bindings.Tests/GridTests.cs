@@ -96,6 +96,21 @@ namespace Bindings.Tests {
 
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => helper.FindPosition (row, 4));
 			Assert.Throws<Java.Lang.IllegalArgumentException> (() => helper.FindPosition (row, -1));
+
+			var single = helper.CalculateSize (new AutoGridParamBean (3, 3, 0, -1, -1, 10, 10, 0.5f, -1, 1, 300));
+			Assert.Equal ((150f, 150f), (single.ChildWidth, single.ParentHeight));
+			var empty = helper.CalculateSize (chained.SetItemCount (0));
+			Assert.Equal ((0, 0, 0f, 0f), (empty.ChildColumns, empty.ChildRows, empty.ParentWidth, empty.ParentHeight));
+			Assert.Throws<Java.Lang.IllegalArgumentException> (() => helper.FindPosition (empty, 0));
+		}
+
+		[Fact]
+		public void InvokersRejectJavaObjectsOfAnotherType ()
+		{
+			var grid = new AutoGridView (Application.Context);
+			grid.SetAdapter (new CountAdapter (1));
+			Assert.Throws<InvalidCastException> (() => Java.Lang.Object.GetObject<AutoGridView.IOnItemClickListener> (grid.GetChildAt (0).Handle, Android.Runtime.JniHandleOwnership.DoNotTransfer));
+			Assert.Throws<InvalidCastException> (() => Android.Runtime.Extensions.JavaCast<Com.Solsavan.Viewer.Widget.IImageViewer> (grid));
 		}
 
 		[Fact]
