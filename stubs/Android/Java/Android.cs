@@ -84,7 +84,6 @@ namespace android.view {
 		public int getChildCount () => children.Count;
 		public View getChildAt (int index) => index >= 0 && index < children.Count ? children [index] : null;
 		public void addView (View child) => children.Add (child);
-		public void removeView (View child) => children.Remove (child);
 		public void removeAllViews () => children.Clear ();
 	}
 }
