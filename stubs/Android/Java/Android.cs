@@ -89,6 +89,7 @@ namespace android.view {
 }
 
 namespace android.widget {
+	// getCount, getItem, getItemId and getView are abstract in Java: an app's subclass answers them through the bridge.
 	public class BaseAdapter : java.lang.Object {
 		readonly List<object> observers = new List<object> ();
 
@@ -100,11 +101,5 @@ namespace android.widget {
 			foreach (var observer in observers.ToArray ())
 				Jvm.Call (observer, "onChanged", "()V");
 		}
-
-		// Abstract in Java: an app's subclass answers these through the bridge.
-		public virtual int getCount () => throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: getCount");
-		public virtual object getItem (int position) => throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: getItem");
-		public virtual long getItemId (int position) => throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: getItemId");
-		public virtual android.view.View getView (int position, android.view.View convertView, android.view.ViewGroup parent) => throw new Java.Lang.Throwable ("java.lang.AbstractMethodError: getView");
 	}
 }

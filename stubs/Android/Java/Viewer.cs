@@ -167,7 +167,7 @@ namespace com.solsavan.viewer.widget {
 			current = new PhotoView (context);
 			current.setZoomable (imageZoomable);
 			addView (current);
-			current.layout (0, 0, getWidth (), getHeight ());
+			toFull ();
 			if (loader != null)
 				Jvm.Call (loader, "displayImage", "(ILjava/lang/Object;Landroid/widget/ImageView;)V", position, imageData [position], current);
 		}
@@ -177,6 +177,8 @@ namespace com.solsavan.viewer.widget {
 			if (imageChangedListener != null)
 				Jvm.Call (imageChangedListener, "onImageSelected", "(ILandroid/widget/ImageView;)V", currentPosition, current);
 		}
+
+		void toFull () => current.layout (0, 0, getWidth (), getHeight ());
 
 		bool toThumbnail ()
 		{
@@ -194,7 +196,7 @@ namespace com.solsavan.viewer.widget {
 			bool animated = enterAnim && toThumbnail ();
 			Status ("onWatchStart", "(IILandroid/widget/ImageView;)V", State.STATE_START_BEFORE, currentPosition, current);
 			if (animated)
-				current.layout (0, 0, getWidth (), getHeight ());
+				toFull ();
 			Status ("onWatchStart", "(IILandroid/widget/ImageView;)V", State.STATE_START_AFTER, currentPosition, current);
 			selected ();
 		}
@@ -211,7 +213,7 @@ namespace com.solsavan.viewer.widget {
 		public void excuteEnterAnim ()
 		{
 			if (toThumbnail ())
-				current.layout (0, 0, getWidth (), getHeight ());
+				toFull ();
 		}
 
 		// Back to the thumbnail frame.

@@ -198,13 +198,7 @@ namespace Android.Runtime {
 			native [1] = peer.Handle;
 			for (int i = 0; i < args.Length; i++)
 				native [i + 2] = kinds [i] == 'L' || kinds [i] == '[' ? Ref (args [i]) : args [i];
-			object result;
-			try {
-				result = handler.DynamicInvoke (native);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			var result = Invoke (handler.Method, handler.Target, native);
 			return ret == 'L' || ret == '[' ? Get ((IntPtr) result) : result;
 		}
 
@@ -257,12 +251,8 @@ namespace Android.Runtime {
 				}
 				type ??= typeof (T);
 			}
-			try {
-				return (T) Activator.CreateInstance (type, Instance, null, new object [] { handle, JniHandleOwnership.DoNotTransfer }, null);
-			} catch (TargetInvocationException e) {
-				ExceptionDispatchInfo.Capture (e.InnerException).Throw ();
-				throw;
-			}
+			var ctor = type.GetConstructor (Instance, new [] { typeof (IntPtr), typeof (JniHandleOwnership) });
+			return (T) Invoke (ctor, null, new object [] { handle, JniHandleOwnership.DoNotTransfer });
 		}
 
 		// The managed class registered (DoNotGenerateAcw) for a Java name, in the loaded assemblies.
