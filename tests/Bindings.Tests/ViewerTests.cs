@@ -159,7 +159,7 @@ namespace Bindings.Tests {
 
 			app.Log.Clear ();
 			Gesture (500, 1000, 500, 1600);
-			Assert.Equal (new [] { "dragging 150 900 850 2300", "end 5", "end 3", "end 4", "end 6" }, app.Log);
+			Assert.Equal (new [] { "dragging 150 900 850 2300", "end 5", "end 6" }, app.Log);
 
 			viewer.DoDragAction (false);
 			viewer.Watch ();

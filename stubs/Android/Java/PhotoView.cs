@@ -141,9 +141,9 @@ namespace com.github.chrisbanes.photoview {
 		static void checkZoomLevels (float minimum, float medium, float maximum)
 		{
 			if (minimum >= medium)
-				throw new Java.Lang.IllegalArgumentException ("Minimum zoom has to be less than Medium zoom");
+				throw new Java.Lang.IllegalArgumentException ($"scale levels out of order: minimum {minimum} is not below medium {medium}");
 			if (medium >= maximum)
-				throw new Java.Lang.IllegalArgumentException ("Medium zoom has to be less than Maximum zoom");
+				throw new Java.Lang.IllegalArgumentException ($"scale levels out of order: medium {medium} is not below maximum {maximum}");
 		}
 
 		public float getMinimumScale () => minScale;
@@ -167,7 +167,7 @@ namespace com.github.chrisbanes.photoview {
 		public void setScale (float scale, float focalX, float focalY, bool animate)
 		{
 			if (scale < minScale || scale > maxScale)
-				throw new Java.Lang.IllegalArgumentException ("Scale must be within the range of minScale and maxScale");
+				throw new Java.Lang.IllegalArgumentException ($"scale {scale} falls outside the levels {minScale} to {maxScale}");
 			float factor = scale / getScale ();
 			suppMatrix.postScale (factor, factor, focalX, focalY);
 			changed ();
@@ -189,7 +189,7 @@ namespace com.github.chrisbanes.photoview {
 		public bool setDisplayMatrix (Matrix matrix)
 		{
 			if (matrix == null)
-				throw new Java.Lang.IllegalArgumentException ("Matrix cannot be null");
+				throw new Java.Lang.IllegalArgumentException ("no matrix given to set the display from");
 			if (imageView.getDrawable () == null)
 				return false;
 			suppMatrix.set (matrix);

@@ -201,12 +201,15 @@ namespace com.solsavan.viewer.widget {
 			selected ();
 		}
 
-		public void close ()
+		public void close () => end (State.STATE_END_BEFORE, State.STATE_END_AFTER);
+
+		// A plain close and a drag-to-close each report their own pair of states around the exit animation.
+		void end (int before, int after)
 		{
-			Status ("onWatchEnd", "(I)V", State.STATE_END_BEFORE);
+			Status ("onWatchEnd", "(I)V", before);
 			if (exitAnim)
 				excuteExitAnim ();
-			Status ("onWatchEnd", "(I)V", State.STATE_END_AFTER);
+			Status ("onWatchEnd", "(I)V", after);
 		}
 
 		// From the thumbnail frame to the full frame.
@@ -283,9 +286,7 @@ namespace com.solsavan.viewer.widget {
 		void release (float dy)
 		{
 			if (Math.Abs (dy) > getHeight () / 5f) {
-				Status ("onWatchEnd", "(I)V", State.STATE_END_DRAG_BEFORE);
-				close ();
-				Status ("onWatchEnd", "(I)V", State.STATE_END_DRAG_AFTER);
+				end (State.STATE_END_DRAG_BEFORE, State.STATE_END_DRAG_AFTER);
 			} else {
 				Status ("onWatchReset", "(ILandroid/widget/ImageView;)V", State.STATE_RESET_BEFORE, current);
 				dragger.releaseImage (dy);
