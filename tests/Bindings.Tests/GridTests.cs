@@ -55,6 +55,13 @@ namespace Bindings.Tests {
 			single.SetAdapter (new CountAdapter (1));
 			single.Layout (0, 0, 400, 400);
 			Assert.Equal (new [] { 0, 0, 200, 100 }, Frame (single.GetChildAt (0)));
+
+			var narrowed = new AutoGridView (Application.Context);
+			narrowed.SetAdapter (new CountAdapter (9));
+			narrowed.GridColumn = 2;
+			narrowed.Layout (0, 0, 210, 500);
+			Assert.Equal (new [] { 110, 220, 210, 320 }, Frame (narrowed.GetChildAt (5)));
+			Assert.Equal (new [] { 0, 0, 0, 0 }, Frame (narrowed.GetChildAt (8)));
 		}
 
 		[Fact]

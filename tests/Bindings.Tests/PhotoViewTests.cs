@@ -144,6 +144,14 @@ namespace Bindings.Tests {
 			Touch (view, MotionEventActions.Move, 6010, 120, 200);
 			Touch (view, MotionEventActions.Up, 6020, 130, 200);
 			Assert.Equal (new [] { "tap 10 20", "fling 1000" }, app.Calls);
+
+			var stepped = NewPhotoView ();
+			stepped.SetScaleLevels (1f, 1.15f, 2.45f);
+			for (long time = 0; time < 3000; time += 1000) {
+				Tap (stepped, time, 200, 200);
+				Tap (stepped, time + 100, 200, 200);
+			}
+			Assert.Equal (1f, stepped.Scale, 4);
 		}
 
 		[Fact]

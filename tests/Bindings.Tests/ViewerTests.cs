@@ -104,6 +104,8 @@ namespace Bindings.Tests {
 			viewer.Close ();
 			Assert.Equal ("start 1 1 0 0 1000 2000", app.Log [1]);
 			Assert.Equal ("0 0 1000 2000", Frame ());
+			view.Layout (0, 0, 600, 800);
+			Assert.Equal ("0 0 600 800", Frame ());
 		}
 
 		[Fact]

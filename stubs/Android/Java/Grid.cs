@@ -82,8 +82,9 @@ namespace com.solsavan.grid {
 			var helper = new model.AutoGridHelper ();
 			var result = helper.calculateSize (new model.AutoGridParamBean (gridColumn, gridRow, gridMode, -1, gridHeight,
 				gridHspace, gridVspace, gridOneWpercent, gridOneHpercent, getChildCount (), r - l));
+			// A child beyond the grid's cells (its columns or rows were lowered after the build) gets an empty frame.
 			for (int i = 0; i < getChildCount (); i++) {
-				int[] cell = helper.findPosition (result, i);
+				int[] cell = i < result.getChildColumns () * result.getChildRows () ? helper.findPosition (result, i) : new int [4];
 				getChildAt (i).layout (cell [0], cell [1], cell [2], cell [3]);
 			}
 		}

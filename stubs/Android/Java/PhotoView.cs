@@ -273,7 +273,8 @@ namespace com.github.chrisbanes.photoview {
 				Jvm.Call (doubleTapListener, "onDoubleTap", "(Landroid/view/MotionEvent;)Z", e);
 				return;
 			}
-			float scale = getScale ();
+			// Rounded so that a level reached through the float matrix still counts as reached.
+			float scale = (float) Math.Round (getScale (), 4);
 			setScale (scale < midScale ? midScale : scale < maxScale ? maxScale : minScale, e.getX (), e.getY (), true);
 		}
 	}

@@ -180,6 +180,13 @@ namespace com.solsavan.viewer.widget {
 
 		void toFull () => current.layout (0, 0, getWidth (), getHeight ());
 
+		// The shown image follows the viewer's own frame.
+		protected override void onLayout (bool changed, int l, int t, int r, int b)
+		{
+			if (current != null)
+				toFull ();
+		}
+
 		bool toThumbnail ()
 		{
 			if (current == null || currentPosition >= viewData.Count || viewData [currentPosition] is not data.ViewData frame)
