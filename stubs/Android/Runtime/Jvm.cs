@@ -11,7 +11,6 @@ namespace Android.Runtime {
 
 	sealed class JniClass {
 		public Type Type;
-		public string Name;
 	}
 
 	sealed class JniMethod {
@@ -76,7 +75,7 @@ namespace Android.Runtime {
 			var type = typeof (Jvm).Assembly.GetType (name.Replace ('/', '.').Replace ('$', '+'));
 			if (type == null && !name.StartsWith ("mono/", StringComparison.Ordinal))
 				throw new Java.Lang.Throwable ("java.lang.NoClassDefFoundError: " + name);
-			var handle = Ref (new JniClass { Type = type, Name = name });
+			var handle = Ref (new JniClass { Type = type });
 			lock (sync)
 				classes [name] = handle;
 			return handle;
