@@ -58,28 +58,28 @@ namespace Com.Solsavan.Grid
 		}
 		// The following are fields from: com.solsavan.grid.BuildConfig
 		[global::Android.Runtime.Register ("APPLICATION_ID")]
-		public const string ApplicationId = (string) "com.solsavan.grid";
+		public const string ApplicationId = "com.solsavan.grid";
 
 		/// <summary>
 		/// These constants are compiled into callers, so a rebuilt native library does not change
 		/// them until this assembly is rebuilt too.
 		/// </summary>
 		[global::Android.Runtime.Register ("BUILD_TYPE")]
-		public const string BuildType = (string) "release";
+		public const string BuildType = "release";
 
 		[global::Android.Runtime.Register ("DEBUG")]
-		public const bool Debug = (bool) false;
+		public const bool Debug = false;
 
 		/// <summary>
 		/// An empty flavor means the build defined no product flavor.
 		/// </summary>
 		[global::Android.Runtime.Register ("FLAVOR")]
-		public const string Flavor = (string) "";
+		public const string Flavor = "";
 
 		[global::Android.Runtime.Register ("VERSION_CODE")]
-		public const int VersionCode = (int) 9;
+		public const int VersionCode = 9;
 
 		[global::Android.Runtime.Register ("VERSION_NAME")]
-		public const string VersionName = (string) "1.0.8";
+		public const string VersionName = "1.0.8";
 	}
 }

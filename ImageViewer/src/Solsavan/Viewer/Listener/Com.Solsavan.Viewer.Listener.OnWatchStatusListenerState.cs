@@ -60,27 +60,27 @@ namespace Com.Solsavan.Viewer.Listener {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solsavan.viewer.listener']/class[@name='OnWatchStatusListener.State']/field[@name='STATE_END_AFTER']"
 		[Register ("STATE_END_AFTER")]
-		public const int StateEndAfter = (int) 4;
+		public const int StateEndAfter = 4;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solsavan.viewer.listener']/class[@name='OnWatchStatusListener.State']/field[@name='STATE_END_BEFORE']"
 		[Register ("STATE_END_BEFORE")]
-		public const int StateEndBefore = (int) 3;
+		public const int StateEndBefore = 3;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solsavan.viewer.listener']/class[@name='OnWatchStatusListener.State']/field[@name='STATE_END_DRAG_AFTER']"
 		[Register ("STATE_END_DRAG_AFTER")]
-		public const int StateEndDragAfter = (int) 6;
+		public const int StateEndDragAfter = 6;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solsavan.viewer.listener']/class[@name='OnWatchStatusListener.State']/field[@name='STATE_END_DRAG_BEFORE']"
 		[Register ("STATE_END_DRAG_BEFORE")]
-		public const int StateEndDragBefore = (int) 5;
+		public const int StateEndDragBefore = 5;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solsavan.viewer.listener']/class[@name='OnWatchStatusListener.State']/field[@name='STATE_RESET_AFTER']"
 		[Register ("STATE_RESET_AFTER")]
-		public const int StateResetAfter = (int) 8;
+		public const int StateResetAfter = 8;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solsavan.viewer.listener']/class[@name='OnWatchStatusListener.State']/field[@name='STATE_RESET_BEFORE']"
 		[Register ("STATE_RESET_BEFORE")]
-		public const int StateResetBefore = (int) 7;
+		public const int StateResetBefore = 7;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solsavan.viewer.listener']/class[@name='OnWatchStatusListener.State']/field[@name='STATE_START_AFTER']"
 		[Register ("STATE_START_AFTER")]
-		public const int StateStartAfter = (int) 2;
+		public const int StateStartAfter = 2;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.solsavan.viewer.listener']/class[@name='OnWatchStatusListener.State']/field[@name='STATE_START_BEFORE']"
 		[Register ("STATE_START_BEFORE")]
-		public const int StateStartBefore = (int) 1;
+		public const int StateStartBefore = 1;
 	}
 }
