@@ -39,7 +39,7 @@ namespace Bindings.Tests {
 		static int[] Frame (View v) => new [] { v.Left, v.Top, v.Right, v.Bottom };
 
 		[Fact]
-		public void G1_AdapterBuildsAndLaysOutChildrenWithinCapacity ()
+		public void AdapterBuildsAndLaysOutChildrenWithinCapacity ()
 		{
 			var grid = new AutoGridView (Application.Context) { GridColumn = 2, GridRow = 2, GridHspace = 20, GridHeight = 50 };
 			grid.SetGridVspqce (30);
@@ -65,7 +65,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void G2_ClickRaisesItemClickUntilTheLastHandlerIsRemoved ()
+		public void ClickRaisesItemClickUntilTheLastHandlerIsRemoved ()
 		{
 			var grid = new AutoGridView (Application.Context);
 			grid.SetAdapter (new CountAdapter (5));
@@ -87,7 +87,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void G3_HelperComputesSizesAndCellPositions ()
+		public void HelperComputesSizesAndCellPositions ()
 		{
 			var helper = new AutoGridHelper ();
 			var byCtor = new AutoGridParamBean (3, 3, 0, -1, -1, 10, 20, -1, -1, 5, 320);
@@ -121,7 +121,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void G4_NotifyDataSetChangedRebuildsTheGrid ()
+		public void NotifyDataSetChangedRebuildsTheGrid ()
 		{
 			var grid = new AutoGridView (Application.Context);
 			var adapter = new CountAdapter (2);
@@ -138,7 +138,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void G5_SubclassOnLayoutIsCalledAndBaseLaysOutChildren ()
+		public void SubclassOnLayoutIsCalledAndBaseLaysOutChildren ()
 		{
 			var grid = new LayoutCountingGrid ();
 			grid.SetAdapter (new CountAdapter (3));

@@ -52,7 +52,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void P1_ZoomRotateAndMatricesThroughTheApi ()
+		public void ZoomRotateAndMatricesThroughTheApi ()
 		{
 			var view = NewPhotoView ();
 			Assert.NotNull (view.Attacher);
@@ -104,7 +104,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void P2_SevenEventsFromTouchAndMatrixChanges ()
+		public void SevenEventsFromTouchAndMatrixChanges ()
 		{
 			var view = NewPhotoView ();
 			var events = new List<string> ();
@@ -155,7 +155,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void P3_DoubleTapListenerTakesOverTaps ()
+		public void DoubleTapListenerTakesOverTaps ()
 		{
 			var view = NewPhotoView ();
 			var app = new TapRecorder ();

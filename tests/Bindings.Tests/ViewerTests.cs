@@ -79,7 +79,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void V1_WatchAndCloseWithAnimationsAndStatus ()
+		public void WatchAndCloseWithAnimationsAndStatus ()
 		{
 			viewer.DoEnterAnim (true);
 			viewer.DoExitAnim (true);
@@ -109,7 +109,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void V2_TapReportsViewClickAndClosesUnlessHandled ()
+		public void TapReportsViewClickAndClosesUnlessHandled ()
 		{
 			viewer.Watch ();
 			app.Log.Clear ();
@@ -130,7 +130,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void V3_SwipeShowsTheNextOrPreviousImage ()
+		public void SwipeShowsTheNextOrPreviousImage ()
 		{
 			viewer.Watch ();
 			app.Log.Clear ();
@@ -151,7 +151,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void V4_DragMovesAndShrinksThenResetsOrCloses ()
+		public void DragMovesAndShrinksThenResetsOrCloses ()
 		{
 			viewer.DoDragAction (true);
 			viewer.Watch ();
@@ -172,7 +172,7 @@ namespace Bindings.Tests {
 		}
 
 		[Fact]
-		public void V5_ZoomableScaleClearAndRemoveAllData ()
+		public void ZoomableScaleClearAndRemoveAllData ()
 		{
 			viewer.SetImageBackgroundColor (0);
 			viewer.SetAnimDuration (100);
