@@ -1068,7 +1068,7 @@ namespace Com.Solsavan.Grid
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/solsavan/grid/AutoGridView_OnItemClickListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef)
 			{
-				global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 				// Stored for each event and passed unchanged as the sender argument.
 				this.sender = sender;
 			}

@@ -76,8 +76,7 @@ namespace Com.Solsavan.Grid.Model
 			global::Com.Solsavan.Grid.Model.AutoGridHelper __this = global::Java.Lang.Object.GetObject<global::Com.Solsavan.Grid.Model.AutoGridHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			// A null Java argument arrives as a null bean, and the override gets it unchanged.
 			global::Com.Solsavan.Grid.Model.AutoGridParamBean p0 = global::Java.Lang.Object.GetObject<global::Com.Solsavan.Grid.Model.AutoGridParamBean> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Solsavan.Grid.Model.AutoGridResultBean __ret = __this.CalculateSize (p0);
-			return JNIEnv.ToLocalJniHandle (__ret);
+			return JNIEnv.ToLocalJniHandle (__this.CalculateSize (p0));
 		}
 #pragma warning restore 0169
 
@@ -123,8 +122,7 @@ namespace Com.Solsavan.Grid.Model
 		{
 			global::Com.Solsavan.Grid.Model.AutoGridHelper __this = global::Java.Lang.Object.GetObject<global::Com.Solsavan.Grid.Model.AutoGridHelper> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Solsavan.Grid.Model.AutoGridResultBean p0 = global::Java.Lang.Object.GetObject<global::Com.Solsavan.Grid.Model.AutoGridResultBean> (native_p0, JniHandleOwnership.DoNotTransfer);
-			int[] __ret = __this.FindPosition (p0, p1);
-			return JNIEnv.NewArray (__ret);
+			return JNIEnv.NewArray (__this.FindPosition (p0, p1));
 		}
 #pragma warning restore 0169
 

@@ -107,7 +107,7 @@ namespace Com.Github.Chrisbanes.Photoview {
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/github/chrisbanes/photoview/OnViewTapListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef) 
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

@@ -71,8 +71,7 @@ namespace Com.Solsavan.Viewer.Listener {
 			// callback.
 			Com.Solsavan.Viewer.Listener.IOnViewClickListener __this = global::Java.Lang.Object.GetObject<Com.Solsavan.Viewer.Listener.IOnViewClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.View p1 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnViewClick (p0, (Android.Views.View) p1, p2, p3);
-			return __ret;
+			return __this.OnViewClick (p0, p1, p2, p3);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.solsavan.viewer.listener']/interface[@name='OnViewClickListener']/method[@name='onViewClick' and count(parameter)=4 and parameter[1][@type='int'] and parameter[2][@type='android.view.View'] and parameter[3][@type='float'] and parameter[4][@type='float']]"
@@ -144,7 +143,7 @@ namespace Com.Solsavan.Viewer.Listener {
 		{
 			// Completes the Java-side construction started in the base constructor call; the
 			// handle is not usable before this.
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 

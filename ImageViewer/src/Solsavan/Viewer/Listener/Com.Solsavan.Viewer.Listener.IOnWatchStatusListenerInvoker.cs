@@ -252,7 +252,7 @@ namespace Com.Solsavan.Viewer.Listener {
 					global::Android.Runtime.JNIEnv.StartCreateInstance ("mono/com/solsavan/viewer/listener/OnWatchStatusListenerImplementor", "()V"),
 					JniHandleOwnership.TransferLocalRef) 
 		{
-			global::Android.Runtime.JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
+			global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
 			this.sender = sender;
 		}
 
